@@ -10,13 +10,13 @@ namespace System.Windows.Forms.Themes {
 
     bool IsDefined { [return: MarshalAs(UnmanagedType.U1)] get; }
 
-    void DrawBackground(Graphics graphics, System.Drawing.Rectangle Rect);
+    void DrawBackground(Graphics graphics, Rectangle Rect);
 
-    void DrawBackground(Graphics graphics, System.Drawing.Rectangle Rect, System.Drawing.Rectangle ClipRect);
+    void DrawBackground(Graphics graphics, Rectangle Rect, Rectangle ClipRect);
 
-    void DrawTextA(Graphics graphics, string Text, DrawTextFlags TextFlags, [MarshalAs(UnmanagedType.U1)] bool Grayed, System.Drawing.Rectangle Rect);
+    void DrawTextA(Graphics graphics, string Text, DrawTextFlags TextFlags, [MarshalAs(UnmanagedType.U1)] bool Grayed, Rectangle Rect);
 
-    void DrawTextA(Graphics graphics, string Text, Int32 CharCount, DrawTextFlags TextFlags, [MarshalAs(UnmanagedType.U1)] bool Grayed, System.Drawing.Rectangle Rect);
+    void DrawTextA(Graphics graphics, string Text, Int32 CharCount, DrawTextFlags TextFlags, [MarshalAs(UnmanagedType.U1)] bool Grayed, Rectangle Rect);
 
     Size GetSize(Graphics graphics, ThemeSize eSize);
 
