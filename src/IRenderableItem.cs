@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 using System.Drawing;
 
-
-
 namespace System.Windows.Forms.Themes {
   public interface IRenderableItem {
 

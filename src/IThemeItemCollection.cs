@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 
-
-
-
 namespace System.Windows.Forms.Themes {
   internal interface IThemeItemCollection : ICollection {
 
